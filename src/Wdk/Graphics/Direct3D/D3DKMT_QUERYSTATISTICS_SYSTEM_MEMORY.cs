@@ -1,0 +1,32 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[StructLayout(LayoutKind.Sequential)]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.367+6f33343024.RR")]
+internal partial struct D3DKMT_QUERYSTATISTICS_SYSTEM_MEMORY
+{
+    internal ulong BytesAllocated;
+
+    internal ulong BytesReserved;
+
+    internal uint SmallAllocationBlocks;
+
+    internal uint LargeAllocationBlocks;
+
+    internal ulong WriteCombinedBytesAllocated;
+
+    internal ulong WriteCombinedBytesReserved;
+
+    internal ulong CachedBytesAllocated;
+
+    internal ulong CachedBytesReserved;
+
+    internal ulong SectionBytesAllocated;
+
+    internal ulong SectionBytesReserved;
+
+    internal ulong BytesZeroed;
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[StructLayout(LayoutKind.Sequential)]
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.367+6f33343024.RR")]
+internal partial struct D3DKMT_QUERYSTATISTICS_VIDPNSOURCE_INFORMATION
+{
+    internal D3DKMT_QUERYSTATISTICS_PROCESS_VIDPNSOURCE_INFORMATION GlobalInformation;
+
+    internal D3DKMT_QUERYSTATISTICS_PROCESS_VIDPNSOURCE_INFORMATION SystemInformation;
+
+    internal __ulong_8 Reserved;
+}
