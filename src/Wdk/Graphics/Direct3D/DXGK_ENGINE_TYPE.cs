@@ -1,0 +1,27 @@
+using System.CodeDom.Compiler;
+
+namespace Windows.Wdk.Graphics.Direct3D;
+
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.367+6f33343024.RR")]
+internal enum DXGK_ENGINE_TYPE
+{
+    DXGK_ENGINE_TYPE_OTHER = 0,
+
+    DXGK_ENGINE_TYPE_3D = 1,
+
+    DXGK_ENGINE_TYPE_VIDEO_DECODE = 2,
+
+    DXGK_ENGINE_TYPE_VIDEO_ENCODE = 3,
+
+    DXGK_ENGINE_TYPE_VIDEO_PROCESSING = 4,
+
+    DXGK_ENGINE_TYPE_SCENE_ASSEMBLY = 5,
+
+    DXGK_ENGINE_TYPE_COPY = 6,
+
+    DXGK_ENGINE_TYPE_OVERLAY = 7,
+
+    DXGK_ENGINE_TYPE_CRYPTO = 8,
+
+    DXGK_ENGINE_TYPE_MAX = 9
+}
