@@ -22,6 +22,7 @@ public class SmartTests
         Assert.Equal(0xEC, buffer[4 + 6]);
         Assert.Equal(1, buffer[12]);
         Assert.Equal(0xAB, buffer[32]);
+        Assert.Throws<OverflowException>(() => SENDCMDINPARAMS.SizeOf(int.MaxValue));
     }
 
     [Fact]
@@ -37,5 +38,6 @@ public class SmartTests
         Assert.Equal(3, answer.DriverStatus.bDriverError);
         Assert.Equal((byte)'S', answer.bBuffer[0]);
         Assert.Equal((byte)'Z', answer.bBuffer.AsSpan(512)[511]);
+        Assert.Throws<OverflowException>(() => SENDCMDOUTPARAMS.SizeOf(int.MaxValue));
     }
 }

@@ -17,6 +17,7 @@ public class StorageTests
         Assert.Equal(40, STORAGE_DEVICE_DESCRIPTOR.SizeOf(1));
         Assert.Equal(40 + 99, STORAGE_DEVICE_DESCRIPTOR.SizeOf(100));
         Assert.Throws<ArgumentOutOfRangeException>(() => STORAGE_DEVICE_DESCRIPTOR.SizeOf(-1));
+        Assert.Throws<OverflowException>(() => STORAGE_DEVICE_DESCRIPTOR.SizeOf(int.MaxValue));
     }
 
     [Fact]
@@ -60,5 +61,6 @@ public class StorageTests
         query.AdditionalParameters[0] = 9;
 
         Assert.Equal(new byte[] { 1, 0, 0, 0, 1, 0, 0, 0, 9, 0, 0, 0 }, buffer);
+        Assert.Throws<OverflowException>(() => STORAGE_PROPERTY_QUERY.SizeOf(int.MaxValue));
     }
 }

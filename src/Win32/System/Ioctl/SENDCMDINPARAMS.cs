@@ -43,7 +43,7 @@ internal unsafe struct SENDCMDINPARAMS
             case > 1:
                 // The struct holds one byte of bBuffer, so 512 bytes add 511 more; checked makes
                 // an overflow throw rather than wrap.
-                num += checked(count - 1);
+                num = checked(num + (count - 1));
                 break;
             case < 0:
                 throw new global::System.ArgumentOutOfRangeException();

@@ -28,7 +28,7 @@ internal unsafe struct SENDCMDOUTPARAMS
         {
             case > 1:
                 // checked turns an int overflow for very large counts into an OverflowException.
-                num += checked(count - 1);
+                num = checked(num + (count - 1));
                 break;
             case < 0:
                 throw new global::System.ArgumentOutOfRangeException();

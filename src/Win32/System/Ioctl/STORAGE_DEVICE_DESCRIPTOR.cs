@@ -65,7 +65,7 @@ internal unsafe struct STORAGE_DEVICE_DESCRIPTOR
             case > 1:
                 // For example, 100 raw property bytes add 99 to sizeof; checked throws on overflow
                 // instead of giving a small size.
-                num += checked(count - 1);
+                num = checked(num + (count - 1));
                 break;
             // A negative count has no meaning as a length, so it throws.
             case < 0:

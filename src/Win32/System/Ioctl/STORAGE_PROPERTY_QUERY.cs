@@ -27,7 +27,7 @@ internal unsafe struct STORAGE_PROPERTY_QUERY
         {
             case > 1:
                 // Adds count - 1 bytes, so 8 parameter bytes add 7; checked throws on overflow.
-                num += checked(count - 1);
+                num = checked(num + (count - 1));
                 break;
             case < 0:
                 throw new global::System.ArgumentOutOfRangeException();
